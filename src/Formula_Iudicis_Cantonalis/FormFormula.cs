@@ -1875,7 +1875,8 @@ namespace Formula_Iudicis_Cantonalis
         /// Builds the working as RTF for printing (lToPrinter == 1) or for a rich-text clipboard
         /// copy (preference CopyFullCalculation == 1). Otherwise only the compensation amount is
         /// copied as plain text. Returns 1 on success and 0 after an unexpected error. The toolbar
-        /// Print and Copy handlers close the form when 0 is returned.
+        /// Print and Copy handlers close the form when 0 is returned. After a copy to the clipboard
+        /// the form is also closed when the preference CloseFormAfterCopy is 1.
         /// </summary>
         private long CopyCalculation(long lToPrinter)
         {
@@ -1989,6 +1990,13 @@ namespace Formula_Iudicis_Cantonalis
                     {
                         Clipboard.Clear();
                         Clipboard.SetText(sCopy);
+                    }
+
+                    //Close the form after the copy when the preference is set
+                    long.TryParse(GetRegVal("Preferences", "CloseFormAfterCopy"), out lQryResult);
+                    if (lQryResult == 1)
+                    {
+                        this.Close();
                     }
                 }
                 lQryResult = 1;

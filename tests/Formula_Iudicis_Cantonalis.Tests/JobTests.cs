@@ -46,6 +46,19 @@ namespace Formula_Iudicis_Cantonalis.Tests
         }
 
         [Fact]
+        public void CopyClosesTheFormWhenThePreferenceSaysSo()
+        {
+            SavePreferences("0", "0", "1");
+            formFormula form = Start();
+            EnterExample(form);
+
+            Raise(form, "toolStripButtonCopy_Click");
+
+            Assert.Equal("111.680,00", Clipboard.GetText());
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void AboutShowsTheVersionAndOkCloses()
         {
             formFormula form = Start();
