@@ -180,8 +180,8 @@ namespace Formula_Iudicis_Cantonalis
 
         /// <summary>
         /// Polls the static Bonus.AverageBonus, which the bonus form updates, and copies it into
-        /// the bonus field. The timer stops as soon as another form than formBonus becomes active.
-        /// While no form at all is active, ActiveForm is null and the timer keeps running.
+        /// the bonus field. The timer stops once no formBonus is open any more, after the last
+        /// average has been copied.
         /// </summary>
         private void timerBonus_Tick(object sender, EventArgs e)
         {
@@ -193,7 +193,7 @@ namespace Formula_Iudicis_Cantonalis
             }
 
             //Turn off the timer when the other form is no longer open
-            if (Form.ActiveForm != null && Form.ActiveForm.Name != "formBonus")
+            if (Application.OpenForms["formBonus"] == null)
             {
                 timerBonus.Enabled = false;
             }

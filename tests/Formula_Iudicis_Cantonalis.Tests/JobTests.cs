@@ -171,6 +171,22 @@ namespace Formula_Iudicis_Cantonalis.Tests
             Assert.Equal("0,00", Text(bonus, "labelAverageValue"));
             Assert.Empty(Get<ListBox>(bonus, "listBoxAmounts").Items);
             Assert.Equal("1.500,00", Text(form, "textBoxBonus"));
+
+            // once the bonus form is closed, a tick stops the timer and a bonus typed later stays
+            Get<Button>(bonus, "buttonClose").PerformClick();
+            Application.DoEvents();
+            Raise(form, "timerBonus_Tick");
+            Assert.False(Get<Timer>(form, "timerBonus").Enabled);
+            TextBox box = Get<TextBox>(form, "textBoxBonus");
+            Raise(form, "textBoxBonus_Enter");
+            box.Text = "2500";
+            for (int i = 0; i < 30; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                Application.DoEvents();
+            }
+            Raise(form, "textBoxBonus_Leave");
+            Assert.Equal("2.500,00", box.Text);
         }
 
         [Fact]
