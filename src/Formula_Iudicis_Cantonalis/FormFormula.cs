@@ -1801,10 +1801,10 @@ namespace Formula_Iudicis_Cantonalis
                         Months++;
                     }
                 }
-                // When the end day falls before the start day, the last month is not complete, so
-                // one month is taken back. The days for it were already counted in the branch
-                // above.
-                if (sd > ed)
+                // When neither the start month nor the end month is whole, the days of both were
+                // counted in the branch above, while the month count below takes in the end month
+                // as well, so one month is taken back.
+                if (sd != 1 && ed != eDays)
                 {
                     Months--;
                 }

@@ -10,6 +10,8 @@ namespace Formula_Iudicis_Cantonalis.Tests
         [InlineData("1-2-2020", "1-3-2020", 0, 0, 0, "0;1;0")]    // last day left out, back into a leap February
         [InlineData("1-1-2020", "1-1-2021", 0, 0, 1, "1;0;0")]    // last day left out, back over the year end
         [InlineData("15-1-2020", "14-3-2020", 0, 1, 0, "0;2;0")]  // days that fill the start month carry into a month
+        [InlineData("15-6-1965", "16-5-2020", 0, 1, 54, "54;11;2")] // start and end days inside their months: the end month counts once
+        [InlineData("31-1-2020", "30-4-2020", 0, 1, 0, "0;3;1")]  // a start day past the end month's length, to its end
         [InlineData("1-1-2011", "30-6-2020", 1, 1, 9, "9;6;0")]   // half a year is not rounded up
         [InlineData("1-1-2011", "1-7-2020", 1, 1, 10, "9;6;1")]   // past half a year is
         [InlineData("1-1-2021", "1-1-2020", 0, 1, 0, "")]          // end before start
