@@ -1084,8 +1084,9 @@ namespace Formula_Iudicis_Cantonalis
         /// <summary>
         /// Fixes up a numeric text box after one keystroke. It compares the new text with the
         /// previous text kept in Tag to find the character just typed (one character longer) or a
-        /// deletion (one character shorter). A comma (44) or point (46) becomes the single decimal
-        /// comma, with a leading "0" added when it is typed first. Any other non-digit is removed.
+        /// deletion (one character shorter). The culture's decimal seperator, and in a comma
+        /// culture also a point (46), becomes the single decimal seperator, with a leading "0"
+        /// added when it is typed first. Any other non-digit is removed.
         /// After a deletion, leading zeros are stripped. Returns -1 when the value exceeds
         /// dMaximumValue, 1 when accepted (this also recalculates), and 0 after an exception.
         /// </summary>
@@ -1095,6 +1096,8 @@ namespace Formula_Iudicis_Cantonalis
             //Variables
             long lResult;
             char[] chArInput;
+            //The decimal seperator of the culture: a comma, or a point as the Load handler allows
+            string sDecimal = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
 
             //Get the text
             string sText = MyTextBox.Text;
@@ -1119,13 +1122,13 @@ namespace Formula_Iudicis_Cantonalis
                         chArInput = sText.ToCharArray();
 
                         //Check for the format (Only a seperator and mandatory two decimals are allowed)
-                        if (Convert.ToInt16(chArInput[iStart]) == 44)//Value is a decimal seperator
+                        if (chArInput[iStart] == sDecimal[0])//Value is a decimal seperator
                         {
                             if (iStart == 0)//Decimal seperator at the beginning situation
                             {
                                 if (lTextLength == 1)
                                 {
-                                    MyTextBox.Text = "0,";
+                                    MyTextBox.Text = "0" + sDecimal;
                                 }
                                 else
                                 {
@@ -1133,7 +1136,7 @@ namespace Formula_Iudicis_Cantonalis
                                 }
                                 MyTextBox.SelectionStart = 2;
                             }
-                            else if (sText.IndexOf(",", 0) != iStart || sText.IndexOf(",", iStart + 1) > 0) //Controle if only one decimal seperator is if the seperator was present at start
+                            else if (sText.IndexOf(sDecimal, 0) != iStart || sText.IndexOf(sDecimal, iStart + 1) > 0) //Controle if only one decimal seperator is if the seperator was present at start
                             {
                                 MyTextBox.Text = sText.Remove(iStart, 1);
                                 MyTextBox.SelectionStart = iStart;

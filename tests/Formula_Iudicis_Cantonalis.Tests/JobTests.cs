@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -143,6 +144,17 @@ namespace Formula_Iudicis_Cantonalis.Tests
 
             salary.Text = "1000000000";
             Assert.StartsWith("De ingevoerde waarde is te groot.", Get<ErrorProvider>(form, "errorProviderFormula").GetError(salary));
+
+            // in a culture with the decimal point the point stays one
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            form = Start();
+            salary = Get<TextBox>(form, "textBoxSalary");
+            salary.Text = "12";
+            salary.SelectionStart = 2;
+            salary.SelectedText = ".";
+            salary.SelectedText = "5";
+            Assert.Equal("12.5", salary.Text);
+            Assert.Equal("150.00", Text(form, "textBoxPerYear"));
         }
 
         [Fact]
