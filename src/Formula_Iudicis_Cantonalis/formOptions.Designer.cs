@@ -108,7 +108,7 @@ namespace Formula_Iudicis_Cantonalis
             // 
             // buttonDo
             // 
-            this.buttonDo.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonDo.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonDo.Enabled = false;
             this.buttonDo.Location = new System.Drawing.Point(168, 100);
             this.buttonDo.Name = "buttonDo";
@@ -121,7 +121,7 @@ namespace Formula_Iudicis_Cantonalis
             // 
             // buttonHelp
             // 
-            this.buttonHelp.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonHelp.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonHelp.Location = new System.Drawing.Point(247, 100);
             this.buttonHelp.Name = "buttonHelp";
             this.buttonHelp.Size = new System.Drawing.Size(75, 23);

@@ -64,8 +64,9 @@ namespace Formula_Iudicis_Cantonalis.Tests
 
             box.Checked = true;
             Call(options, "checkBoxFullCalculation_Click", box, EventArgs.Empty);
-            Raise(options, "buttonDo_Click");
+            buttonDo.PerformClick();
             Assert.False(buttonDo.Enabled);
+            Assert.Equal(DialogResult.None, options.DialogResult);
             Assert.Equal("0", form.GetRegVal("Preferences", "ShowCalculationOnStartUp"));
             Assert.Equal("1", form.GetRegVal("Preferences", "CopyFullCalculation"));
             Assert.Equal("0", form.GetRegVal("Preferences", "CloseFormAfterCopy"));
