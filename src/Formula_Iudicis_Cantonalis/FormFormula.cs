@@ -2058,6 +2058,10 @@ namespace Formula_Iudicis_Cantonalis
                     MessageBox.Show(string.Format("Er is een onverwachte fout opgetreden tijdens het lezen van de registerwaarde.\r\nDe door het systeem gemelde fout is: \r\n\r\n{0}",exc.Message), "Uitvoeringsfout", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
                 }
+                finally
+                {
+                    theKey.Close();
+                }
         }
 
     }

@@ -225,6 +225,10 @@ namespace Formula_Iudicis_Cantonalis
                 MessageBox.Show(string.Format("Er is een onverwachte fout opgetreden tijdens het lezen van de registerwaarde.\r\nDe door het systeem gemelde fout is: \r\n\r\n{0}", e.Message), "Uitvoeringsfout", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
+            finally
+            {
+                subKey.Close();
+            }
         }
 
         public long SaveRegVal(string Section, string Key, string Value)
@@ -236,6 +240,7 @@ namespace Formula_Iudicis_Cantonalis
                 // save needs no existing key.
                 RegistryKey subKey = rk.CreateSubKey("Software\\" + Application.ProductName + "\\" + Section);
                 subKey.SetValue(Key, Value);
+                subKey.Close();
                 return 1;
             }
             catch (Exception e)
