@@ -1803,12 +1803,9 @@ namespace Formula_Iudicis_Cantonalis
                         Days -= cDays;
                         Months++;
                     }
-                }
-                // When neither the start month nor the end month is whole, the days of both were
-                // counted in the branch above, while the month count below takes in the end month
-                // as well, so one month is taken back.
-                if (sd != 1 && ed != eDays)
-                {
+                    // Neither the start month nor the end month is whole: the days of both are
+                    // counted here, while the month count below takes in the end month as well,
+                    // so one month is taken back.
                     Months--;
                 }
 
