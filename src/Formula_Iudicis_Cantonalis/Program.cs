@@ -17,8 +17,7 @@ namespace Formula_Iudicis_Cantonalis
                 // Shown only for terminating exceptions; the process exits once the dialog closes.
                 if (uex.IsTerminating)
                 {
-                    object exceptionObject = uex.ExceptionObject;
-                    MessageBox.Show(string.Concat(new string[] { "Er heeft zich een onverwachte en niet afgevangen fout voorgedaan.\r\nHet betreft de volgende fout:\r\n\r\n", exceptionObject.ToString(), "" }), "Uitvoeringsfout", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Er heeft zich een onverwachte en niet afgevangen fout voorgedaan.\r\nHet betreft de volgende fout:\r\n\r\n" + uex.ExceptionObject.ToString(), "Uitvoeringsfout", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             };
             Application.EnableVisualStyles();
