@@ -222,7 +222,7 @@ namespace Formula_Iudicis_Cantonalis
                 timerExpand.Enabled = false;
                 pictureBoxResize.Image = MyResources.Resources.FormShrink256;
                 toolTipResize.SetToolTip(pictureBoxResize, "Verberg de berekening");
-                pictureBoxResize.Tag = ("0");
+                pictureBoxResize.Tag = "0";
             }
         }
 
@@ -244,7 +244,7 @@ namespace Formula_Iudicis_Cantonalis
                 timerShrink.Enabled = false;
                 pictureBoxResize.Image = MyResources.Resources.FormExpand256;
                 toolTipResize.SetToolTip(pictureBoxResize, "Toon de berekening");
-                pictureBoxResize.Tag = ("1");
+                pictureBoxResize.Tag = "1";
             }
         }
 
@@ -2027,7 +2027,7 @@ namespace Formula_Iudicis_Cantonalis
                 }
             }
 
-            return lQryResult; ;
+            return lQryResult;
         }
 
         /// <summary>
