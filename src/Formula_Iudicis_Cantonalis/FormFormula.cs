@@ -47,7 +47,7 @@ namespace Formula_Iudicis_Cantonalis
                 long lQryResult = 0;
 
                 //Set the path of the helpfile
-                helpProviderFormula.HelpNamespace = System.Windows.Forms.Application.StartupPath + @"\Formula Iudicis Cantonalis.chm";
+                helpProviderFormula.HelpNamespace = Application.StartupPath + @"\Formula Iudicis Cantonalis.chm";
 
                 //Check the decimal seperator
                 string sSeperator = lQryResult.ToString("#0.0");
@@ -1366,9 +1366,9 @@ namespace Formula_Iudicis_Cantonalis
                 lResult = 1;
                 return lResult;
             }
-            catch (System.Exception exc)
+            catch (Exception exc)
             {
-                System.Windows.Forms.MessageBox.Show(string.Format("Er is een onverwachte fout opgetreden tijdens de berekening van de vergoeding.\r\nDe door het systeem gemelde fout is: \r\n\r\n{0}",exc.Message), "Uitvoeringsfout", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show(string.Format("Er is een onverwachte fout opgetreden tijdens de berekening van de vergoeding.\r\nDe door het systeem gemelde fout is: \r\n\r\n{0}",exc.Message), "Uitvoeringsfout", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return 0;
             }
