@@ -1235,7 +1235,7 @@ namespace Formula_Iudicis_Cantonalis
             //***CALCULATE THE SAIDY COMPENSATION V5b***
             //Variables
             double dblPeryear = 0;
-            double dblExtModth = 0;
+            double dblExtMonth = 0;
             double dblVacation = 0;
             double dblBonus = 0;
             double dblSalary = 0;
@@ -1266,8 +1266,8 @@ namespace Formula_Iudicis_Cantonalis
                     // The 13th month is one twelfth of the yearly salary, not counting holiday pay
                     // or bonus. For example, 3,000 a month gives 36,000 a year and 3,000 for the
                     // 13th month.
-                    dblExtModth = dblPeryear / 12;
-                    textBoxExtraMonth.Text = dblExtModth.ToString("##,###,##0.00");
+                    dblExtMonth = dblPeryear / 12;
+                    textBoxExtraMonth.Text = dblExtMonth.ToString("##,###,##0.00");
                 }
                 else
                 {
@@ -1303,7 +1303,7 @@ namespace Formula_Iudicis_Cantonalis
                 }
 
                 //Total amount
-                textBoxTotal.Text = (dblPeryear + dblExtModth + dblVacation + dblBonus).ToString("##,###,##0.00");
+                textBoxTotal.Text = (dblPeryear + dblExtMonth + dblVacation + dblBonus).ToString("##,###,##0.00");
 
                 //Call the calculation procedure.
                 lResult = CalculateCompensation();
@@ -1328,23 +1328,23 @@ namespace Formula_Iudicis_Cantonalis
         {
             //***CALCULATE THE COMPENSATION V2c***
             //Variables
-            double dlbWeighedPeriod;//Inserted in the form by the user
-            double dlbFullAmount;//Calculated by the user interface
-            double dlbCorrection;//Inserted in the form by the user
+            double dblWeighedPeriod;//Inserted in the form by the user
+            double dblFullAmount;//Calculated by the user interface
+            double dblCorrection;//Inserted in the form by the user
             long lResult;
 
             try
             {
                 //Get the average salary falling within now code
-                double.TryParse(textBoxWeighed.Text, out dlbWeighedPeriod);
-                double.TryParse(textBoxTotal.Text, out dlbFullAmount);
-                double.TryParse(textBoxCorrection.Text, out dlbCorrection);
+                double.TryParse(textBoxWeighed.Text, out dblWeighedPeriod);
+                double.TryParse(textBoxTotal.Text, out dblFullAmount);
+                double.TryParse(textBoxCorrection.Text, out dblCorrection);
 
-                if (dlbWeighedPeriod > 0 && dlbFullAmount > 0)
+                if (dblWeighedPeriod > 0 && dblFullAmount > 0)
                 {
-                    textBoxCompensation.Text = (dlbWeighedPeriod * (dlbFullAmount / 12) * dlbCorrection).ToString("#,###,###,##0.00");
-                    labelBValue.Text = "€ " + (dlbFullAmount / 12).ToString("#,###,###,##0.00");
-                    labelBValue.Tag = (dlbFullAmount / 12).ToString("#,###,###,##0.00");
+                    textBoxCompensation.Text = (dblWeighedPeriod * (dblFullAmount / 12) * dblCorrection).ToString("#,###,###,##0.00");
+                    labelBValue.Text = "€ " + (dblFullAmount / 12).ToString("#,###,###,##0.00");
+                    labelBValue.Tag = (dblFullAmount / 12).ToString("#,###,###,##0.00");
                     labelCValue.Text = textBoxCorrection.Text;
                     labelAxBxCValue.Text = "€ " + textBoxCompensation.Text;
                     labelAxBxCValue.Tag = textBoxCompensation.Text;
